@@ -260,7 +260,7 @@ namespace 语音合成助手
             try
             {
                  // mix\music is where the mixed results are written.
-                 System.Diagnostics.Process.Start("explorer.exe", basepath +"mix\\music");//打开这个目录
+                 System.Diagnostics.Process.Start("explorer.exe", Path.Combine(basepath, "mix", "music"));//打开这个目录
             }
             catch (Exception ex)
             {

@@ -1,6 +1,5 @@
 using CommUtils;
 using Guna.UI2.WinForms;
-using myQRcode;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,6 +1,5 @@
 using CommUtils;
 using Guna.UI2.WinForms;
-using myQRcode;
 using System.Windows.Forms;
 
 namespace 语音合成助手

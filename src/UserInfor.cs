@@ -8,6 +8,7 @@
  */
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using CommUtils;
 using Guna.UI2.WinForms;
@@ -37,9 +38,9 @@ namespace 语音合成助手
             {
                 if (System.IO.File.Exists(AudioPath))
                 {
-                    btn_paly.Image = Image.FromFile(path + @"data\header\pause.png");
-                    btn_paly.PressedState.Image = Image.FromFile(path + @"data\header\pause.png");
-                    btn_paly.HoverState.Image = Image.FromFile(path + @"data\header\pause.png");
+                    btn_paly.Image = Image.FromFile(Path.Combine(path, "data", "header", "pause.png"));
+                    btn_paly.PressedState.Image = Image.FromFile(Path.Combine(path, "data", "header", "pause.png"));
+                    btn_paly.HoverState.Image = Image.FromFile(Path.Combine(path, "data", "header", "pause.png"));
                     if (helper == null)
                     {
                         helper = new AudioHelper();
@@ -62,9 +63,9 @@ namespace 语音合成助手
         }
         void Stop()
         {
-            btn_paly.Image = Image.FromFile(path + @"data\header\play.png");
-            btn_paly.PressedState.Image = Image.FromFile(path + @"data\header\play.png");
-            btn_paly.HoverState.Image = Image.FromFile(path + @"data\header\play.png");
+            btn_paly.Image = Image.FromFile(Path.Combine(path, "data", "header", "play.png"));
+            btn_paly.PressedState.Image = Image.FromFile(Path.Combine(path, "data", "header", "play.png"));
+            btn_paly.HoverState.Image = Image.FromFile(Path.Combine(path, "data", "header", "play.png"));
             isplay = false;
         }
 

@@ -7,6 +7,7 @@ using CommUtils;
 using Cjwdev.WindowsApi;
 using System.ServiceModel;
 using System.Threading;
+using System.Configuration;
 
 namespace 语音合成助手
 {
@@ -49,7 +50,7 @@ namespace 语音合成助手
             tcp.Security.Mode = SecurityMode.None;
             tcp.MaxReceivedMessageSize = 20971520;
             ChannelFactory<IVerService> factory =
-                new ChannelFactory<IVerService>(tcp, "net.tcp://update.example:4001/ver/nettcp");
+                new ChannelFactory<IVerService>(tcp, ConfigurationManager.AppSettings["VerServiceAddress"]);
             IVerService service = factory.CreateChannel();
 
             VerModel verModel1 = service.GetVerModel(mac);

@@ -1,0 +1,70 @@
+using System;
+using System.IO;
+using NAudio.Wave;
+using Xunit;
+using 语音合成助手;
+
+namespace Tests
+{
+    public class MixMusicTests
+    {
+        readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        readonly MixMusic music = new MixMusic();
+        readonly string background, voice;
+
+        public MixMusicTests()
+        {
+            Directory.CreateDirectory(folder);
+            // A 3 s MP3 background at 0.8 and a 1 s mono 16 kHz WAV voice at 0.5, converted as
+            // the mix page converts them.
+            background = Path.Combine(folder, "bg.wav");
+            voice = Path.Combine(folder, "voice.wav");
+            music.ConvertwavFormat(TestAudio.Mp3(Path.Combine(folder, "bg.mp3"), 3, 0.8f), background);
+            music.ConvertwavFormat(TestAudio.Wav(Path.Combine(folder, "voice.in.wav"), 1, 16000, 0.5f), voice);
+        }
+
+        static TimeSpan Length(string wav)
+        {
+            using (var reader = new WaveFileReader(wav))
+                return reader.TotalTime;
+        }
+
+        [Fact]
+        public void ConvertingGivesOneFormatForMp3AndWav()
+        {
+            using (var bg = new WaveFileReader(background))
+            using (var main = new WaveFileReader(voice))
+            {
+                Assert.Equal(bg.WaveFormat, main.WaveFormat);
+                Assert.Equal(3, bg.TotalTime.TotalSeconds, 0.1);
+                Assert.Equal(1, main.TotalTime.TotalSeconds, 0.1);
+            }
+        }
+
+        [Fact]
+        public void MixLastsAsLongAsTheLongerFileAndTheCutAsTheVoice()
+        {
+            string mixed = Path.Combine(folder, "mixed.wav"), cut = Path.Combine(folder, "cut.wav");
+            music.MixAudio(background, voice, mixed, 0.1f, 1.0f);
+            Assert.Equal(3, Length(mixed).TotalSeconds, 0.1);
+
+            music.CutMuisc(voice, mixed, cut, false, false);
+            Assert.Equal(Length(voice).TotalSeconds, Length(cut).TotalSeconds, 0.01);
+        }
+
+        [Fact]
+        public void EachTrackIsMixedAtItsGain()
+        {
+            string quiet = Path.Combine(folder, "quiet.wav"), loud = Path.Combine(folder, "loud.wav");
+            music.MixAudio(background, voice, quiet, 0.1f, 1.0f);
+            music.MixAudio(background, voice, loud, 0.5f, 0.2f);
+
+            // After the voice ends only the background plays, at 0.8 times its gain.
+            Assert.Equal(0.08, TestAudio.Peak(quiet, 1.5, 2.5), 2);
+            Assert.Equal(0.40, TestAudio.Peak(loud, 1.5, 2.5), 1);
+            // While the voice plays it adds 0.5 times its gain.
+            Assert.Equal(0.58, TestAudio.Peak(quiet, 0.2, 0.8), 1);
+            Assert.Equal(0.50, TestAudio.Peak(loud, 0.2, 0.8), 1);
+        }
+    }
+}

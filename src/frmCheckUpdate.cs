@@ -93,9 +93,9 @@ namespace 语音合成助手
                 }));
                 Thread.Sleep(300);
                 this?.Invoke(new MethodInvoker(() => {
+                    DialogResult = DialogResult.OK;
                     this?.Close();
                 }));
-                DialogResult = DialogResult.OK;
             }
         }
 

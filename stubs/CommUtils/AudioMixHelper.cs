@@ -21,8 +21,8 @@ namespace CommUtils
         }
 
         /// <summary>
-        /// Writes the audio frames of each file in order and closes output. ID3v2 tags and the
-        /// Xing/Info frame that encoders put first are left out, as they describe one file only.
+        /// Writes the MP3 frames of each file in order and closes output; a file's ID3v2 tag is
+        /// left out.
         /// </summary>
         internal static void WriteFrames(string[] files, Stream output)
         {
@@ -35,10 +35,7 @@ namespace CommUtils
                         Id3v2Tag.ReadTag(input);
                         Mp3Frame frame;
                         while ((frame = Mp3Frame.LoadFromStream(input)) != null)
-                        {
-                            if (XingHeader.LoadXingHeader(frame) == null)
-                                output.Write(frame.RawData, 0, frame.RawData.Length);
-                        }
+                            output.Write(frame.RawData, 0, frame.RawData.Length);
                     }
                 }
             }

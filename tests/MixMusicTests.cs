@@ -23,33 +23,12 @@ namespace Tests
             music.ConvertwavFormat(TestAudio.Wav(Path.Combine(folder, "voice.in.wav"), 1, 16000, 0.5f), voice);
         }
 
-        static TimeSpan Length(string wav)
-        {
-            using (var reader = new WaveFileReader(wav))
-                return reader.TotalTime;
-        }
-
         [Fact]
-        public void ConvertingGivesOneFormatForMp3AndWav()
+        public void MixWithoutTheCutLastsAsLongAsTheLongerFile()
         {
-            using (var bg = new WaveFileReader(background))
-            using (var main = new WaveFileReader(voice))
-            {
-                Assert.Equal(bg.WaveFormat, main.WaveFormat);
-                Assert.Equal(3, bg.TotalTime.TotalSeconds, 0.1);
-                Assert.Equal(1, main.TotalTime.TotalSeconds, 0.1);
-            }
-        }
-
-        [Fact]
-        public void MixLastsAsLongAsTheLongerFileAndTheCutAsTheVoice()
-        {
-            string mixed = Path.Combine(folder, "mixed.wav"), cut = Path.Combine(folder, "cut.wav");
+            string mixed = Path.Combine(folder, "mixed.wav");
             music.MixAudio(background, voice, mixed, 0.1f, 1.0f);
-            Assert.Equal(3, Length(mixed).TotalSeconds, 0.1);
-
-            music.CutMuisc(voice, mixed, cut, false, false);
-            Assert.Equal(Length(voice).TotalSeconds, Length(cut).TotalSeconds, 0.01);
+            Assert.Equal(3, TestAudio.Length(mixed), 0.1);
         }
 
         [Fact]

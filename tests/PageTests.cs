@@ -19,6 +19,9 @@ namespace Tests
         static void Click(object control, string handler) =>
             control.GetType().GetMethod(handler, Private).Invoke(control, new object[] { null, EventArgs.Empty });
 
+        static Dialogs Answer(Form form, params string[] files) =>
+            new Dialogs(form, string.Join(" ", files.Select(f => "\"" + f + "\"")));
+
         static void WaitFor(Func<bool> done)
         {
             var clock = Stopwatch.StartNew();
@@ -27,28 +30,101 @@ namespace Tests
         }
 
         [Fact]
-        public void JoinRowsMoveWithTheArrowsAndAreDeleted()
+        public void AddedRowsMoveAndAreJoinedInTheShownOrder()
         {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            string[] files = new[] { 1.0, 0.5, 1.5 }.Select((s, i) => TestAudio.Mp3(Path.Combine(folder, i + ".mp3"), s, 0.5f)).ToArray();
+            string joined = Path.Combine(folder, "joined.mp3");
+            var form = new Form();
             var page = new AudioPinJie();
-            var rows = (List<pj_music>)Field(page, "pj_s");
-            var panel = (FlowLayoutPanel)Field(page, "fla_infiles");
-            // The rows that 添加音频 makes for three files.
-            for (int i = 0; i < 3; i++)
-                rows.Add(new pj_music { Order = i, Name = "pj" + i, AudioName = i + ".mp3", SumTime = TimeSpan.FromSeconds(i) });
-            panel.Controls.AddRange(rows.ToArray());
-            Func<string> order = () => string.Join(",", panel.Controls.Cast<Control>().Select(c => c.Name));
+            form.Controls.Add(page);
+            form.Show();
+            try
+            {
+                var rows = (List<pj_music>)Field(page, "pj_s");
+                var panel = (FlowLayoutPanel)Field(page, "fla_infiles");
+                Func<string> order = () => string.Join(",", panel.Controls.Cast<Control>().Select(c => c.Name));
+                using (Answer(form, files))
+                    Click(page, "btn_add_Click");
+                Assert.Equal("pj0,pj1,pj2", order());
+                Assert.Equal(new[] { "0.mp3", "1.mp3", "2.mp3" }, rows.Select(r => r.AudioName));
+                Assert.Equal(1.5, rows[2].SumTime.TotalSeconds, 0.1);
 
-            rows[0].IsCheck = true;
-            Click(page, "btn_up_Click");
-            Assert.Equal("pj1,pj0,pj2", order());
-            Click(page, "btn_down_Click");
-            Click(page, "btn_down_Click");
-            Assert.Equal("pj0,pj1,pj2", order());
+                // btn_down moves a checked row one place towards the top, btn_up one place per
+                // checked row towards the end.
+                rows[2].IsCheck = true;
+                Click(page, "btn_down_Click");
+                Click(page, "btn_down_Click");
+                Assert.Equal("pj2,pj0,pj1", order());
+                Click(page, "btn_up_Click");
+                Assert.Equal("pj0,pj2,pj1", order());
 
-            rows[1].IsCheck = true;
-            Click(page, "btn_del_Click");
-            Assert.Equal("pj2", order());
-            Assert.Equal(new[] { "pj2" }, rows.Select(r => r.Name));
+                using (var dialogs = new Dialogs(form, joined))
+                {
+                    Click(page, "btn_hc_Click");
+                    Assert.Single(dialogs.Messages);
+                }
+                var expected = new[] { files[0], files[2], files[1] }.SelectMany(File.ReadAllBytes);
+                Assert.Equal(expected, File.ReadAllBytes(joined));
+
+                rows[0].IsCheck = true;
+                Click(page, "btn_del_Click");
+                Assert.Equal("pj1", order());
+                Assert.Equal(new[] { "pj1" }, rows.Select(r => r.Name));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void MixPageSaysWhatIsMissingThenMixesEachVoiceCutToItsLength()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            string background = TestAudio.Mp3(Path.Combine(folder, "bg.mp3"), 3, 0.5f);
+            string[] voices = { TestAudio.Mp3(Path.Combine(folder, "a.mp3"), 1, 0.5f), TestAudio.Wav(Path.Combine(folder, "b.wav"), 1.5, 16000, 0.5f) };
+            string music = Path.Combine(ProgramFolder.Path, "mix", "music");
+            foreach (var old in Directory.GetFiles(music))
+                File.Delete(old);
+            var form = new Form();
+            var page = new AudioMixControl();
+            form.Controls.Add(page);
+            form.Show();
+            try
+            {
+                using (var dialogs = new Dialogs(form, ""))
+                {
+                    Click(page, "btn_hc_Click");
+                    using (Answer(form, background))
+                        Click(page, "btn_add0_Click");
+                    Click(page, "btn_hc_Click");
+                    Assert.Equal(new[] { "未添加背景音乐", "未添加主音频文件" }, dialogs.Messages);
+                }
+
+                using (Answer(form, voices))
+                    Click(page, "btn_add1_Click");
+                ((CheckBox)Field(page, "check_autocut")).Checked = true;
+                using (var dialogs = new Dialogs(form, ""))
+                {
+                    Click(page, "btn_hc_Click");
+                    WaitFor(() => dialogs.Messages.Count > 0 && !(bool)Field(page, "isPress"));
+                    Assert.Equal(new[] { "生成完成！" }, dialogs.Messages);
+                }
+
+                var results = Directory.GetFiles(music).OrderBy(f => f).ToArray();
+                Assert.Equal(new[] { "a-", "b-" }, results.Select(f => Path.GetFileName(f).Substring(0, 2)));
+                Assert.Equal(1.0, TestAudio.Length(results[0]), 0.1);
+                Assert.Equal(1.5, TestAudio.Length(results[1]), 0.1);
+                foreach (var temp in new[] { "background", "main", "cut" })
+                    Assert.Empty(Directory.GetFiles(Path.Combine(ProgramFolder.Path, "mix", temp)));
+            }
+            finally
+            {
+                form.Close();
+            }
         }
 
         [Fact]

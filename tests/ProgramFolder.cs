@@ -20,7 +20,8 @@ namespace Tests
                 .GetValue(AppDomain.CurrentDomain);
             if (!setup.ApplicationBase.EndsWith("/"))
                 setup.ApplicationBase += "/";
-            Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory + "temp");
+            foreach (var folder in new[] { "temp", "mix/background", "mix/main", "mix/music", "mix/cut" })
+                Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory + folder);
             return AppDomain.CurrentDomain.BaseDirectory;
         }
     }

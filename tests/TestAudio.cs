@@ -21,6 +21,12 @@ namespace Tests
             return path;
         }
 
+        public static double Length(string wav)
+        {
+            using (var reader = new WaveFileReader(wav))
+                return reader.TotalTime.TotalSeconds;
+        }
+
         /// <summary>The largest sample between two times, in seconds, of a WAV file.</summary>
         public static float Peak(string path, double from, double to)
         {

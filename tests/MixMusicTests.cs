@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using NAudio.Wave;
 using Xunit;
 using 语音合成助手;
 

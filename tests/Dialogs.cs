@@ -7,7 +7,7 @@ namespace Tests
 {
     /// <summary>
     /// Answers the program's dialogs as a user would, from a timer on the UI thread: a file dialog
-    /// gets the given file names (quoted, for several) and its Open or Save button; any other
+    /// gets the given files, each in quotes, and its Open or Save button; any other
     /// dialog, a message box, is counted and closed.
     /// </summary>
     sealed class Dialogs : IDisposable
@@ -15,8 +15,9 @@ namespace Tests
         readonly Timer timer = new Timer { Interval = 100 };
         public readonly List<string> Messages = new List<string>();
 
-        public Dialogs(Form owner, string fileNames)
+        public Dialogs(Form owner, params string[] files)
         {
+            string fileNames = string.Join(" ", files.Select(f => "\"" + f + "\""));
             timer.Tick += (sender, e) =>
             {
                 foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != owner).ToList())

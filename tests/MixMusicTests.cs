@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using Xunit;
 using 语音合成助手;
@@ -7,13 +6,12 @@ namespace Tests
 {
     public class MixMusicTests
     {
-        readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        readonly string folder = TestAudio.NewFolder();
         readonly MixMusic music = new MixMusic();
         readonly string background, voice;
 
         public MixMusicTests()
         {
-            Directory.CreateDirectory(folder);
             // A 3 s MP3 background at 0.8 and a 1 s mono 16 kHz WAV voice at 0.5, converted as
             // the mix page converts them.
             background = Path.Combine(folder, "bg.wav");

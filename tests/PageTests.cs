@@ -19,9 +19,6 @@ namespace Tests
         static void Click(object control, string handler) =>
             control.GetType().GetMethod(handler, Private).Invoke(control, new object[] { null, EventArgs.Empty });
 
-        static Dialogs Answer(Form form, params string[] files) =>
-            new Dialogs(form, string.Join(" ", files.Select(f => "\"" + f + "\"")));
-
         static void WaitFor(Func<bool> done)
         {
             var clock = Stopwatch.StartNew();
@@ -32,8 +29,7 @@ namespace Tests
         [Fact]
         public void AddedRowsMoveAndAreJoinedInTheShownOrder()
         {
-            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-            Directory.CreateDirectory(folder);
+            string folder = TestAudio.NewFolder();
             string[] files = new[] { 1.0, 0.5, 1.5 }.Select((s, i) => TestAudio.Mp3(Path.Combine(folder, i + ".mp3"), s, 0.5f)).ToArray();
             string joined = Path.Combine(folder, "joined.mp3");
             var form = new Form();
@@ -45,7 +41,7 @@ namespace Tests
                 var rows = (List<pj_music>)Field(page, "pj_s");
                 var panel = (FlowLayoutPanel)Field(page, "fla_infiles");
                 Func<string> order = () => string.Join(",", panel.Controls.Cast<Control>().Select(c => c.Name));
-                using (Answer(form, files))
+                using (new Dialogs(form, files))
                     Click(page, "btn_add_Click");
                 Assert.Equal("pj0,pj1,pj2", order());
                 Assert.Equal(new[] { "0.mp3", "1.mp3", "2.mp3" }, rows.Select(r => r.AudioName));
@@ -82,8 +78,7 @@ namespace Tests
         [Fact]
         public void MixPageSaysWhatIsMissingThenMixesEachVoiceCutToItsLength()
         {
-            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-            Directory.CreateDirectory(folder);
+            string folder = TestAudio.NewFolder();
             string background = TestAudio.Mp3(Path.Combine(folder, "bg.mp3"), 3, 0.5f);
             string[] voices = { TestAudio.Mp3(Path.Combine(folder, "a.mp3"), 1, 0.5f), TestAudio.Wav(Path.Combine(folder, "b.wav"), 1.5, 16000, 0.5f) };
             string music = Path.Combine(ProgramFolder.Path, "mix", "music");
@@ -95,19 +90,19 @@ namespace Tests
             form.Show();
             try
             {
-                using (var dialogs = new Dialogs(form, ""))
+                using (var dialogs = new Dialogs(form))
                 {
                     Click(page, "btn_hc_Click");
-                    using (Answer(form, background))
+                    using (new Dialogs(form, background))
                         Click(page, "btn_add0_Click");
                     Click(page, "btn_hc_Click");
                     Assert.Equal(new[] { "未添加背景音乐", "未添加主音频文件" }, dialogs.Messages);
                 }
 
-                using (Answer(form, voices))
+                using (new Dialogs(form, voices))
                     Click(page, "btn_add1_Click");
                 ((CheckBox)Field(page, "check_autocut")).Checked = true;
-                using (var dialogs = new Dialogs(form, ""))
+                using (var dialogs = new Dialogs(form))
                 {
                     Click(page, "btn_hc_Click");
                     WaitFor(() => dialogs.Messages.Count > 0 && !(bool)Field(page, "isPress"));
@@ -130,7 +125,7 @@ namespace Tests
         [Fact]
         public void RowToggleAndVoiceCardPlayTheFileAndResetAtItsEnd()
         {
-            string mp3 = TestAudio.Mp3(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".mp3"), 0.5, 0.5f);
+            string mp3 = TestAudio.Mp3(Path.Combine(TestAudio.NewFolder(), "sample.mp3"), 0.5, 0.5f);
             var form = new Form();
             var card = new UserInfor(form) { AudioPath = mp3 };
             var row = new pj_music { AudioFilePath = mp3 };

@@ -13,11 +13,10 @@ namespace Tests
 {
     public class ReadAloudTests : IDisposable
     {
-        readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        readonly string folder = TestAudio.NewFolder();
 
         public ReadAloudTests()
         {
-            Directory.CreateDirectory(folder);
             // The template that the main window loads at start.
             GlobleManger.ssmlmodle = File.ReadAllText(Path.Combine(ProgramFolder.Path, "data", "ssml.xml"));
         }

@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using System.IO;
 using NAudio.Wave;
 using NAudio.Wave.SampleProviders;
 
@@ -7,6 +8,12 @@ namespace Tests
     /// <summary>Sine-tone test files, written as WAV and, through lame, as MP3.</summary>
     static class TestAudio
     {
+        /// <summary>A new empty folder for a test's files.</summary>
+        public static string NewFolder()
+        {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), System.Guid.NewGuid().ToString())).FullName;
+        }
+
         public static string Wav(string path, double seconds, int sampleRate, float gain)
         {
             var tone = new SignalGenerator(sampleRate, 1) { Frequency = 440, Gain = gain };

@@ -16,8 +16,7 @@ namespace Tests
         public void CheckAtTheServersVersionClosesWithOkAndTakesTheServerAddress()
         {
             var served = JObject.Parse(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ver.json")));
-            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-            Directory.CreateDirectory(folder);
+            string folder = TestAudio.NewFolder();
             string before = Directory.GetCurrentDirectory();
             using (VerServer.Program.Open(ConfigurationManager.AppSettings["VerServiceAddress"]))
             {

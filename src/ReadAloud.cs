@@ -248,7 +248,7 @@ namespace 语音合成助手
                         CreateAudioState?.Invoke(i + 1, list.Count);
                     }
 
-                    var fileStream = new System.IO.FileStream(outfile, System.IO.FileMode.OpenOrCreate);
+                    var fileStream = new System.IO.FileStream(outfile, System.IO.FileMode.Create);
                     // Once the MP3s are combined, the per-chunk files are deleted.
                     CommUtils.AudioMixHelper.CombineMp3ToMp3Finish += () =>
                     {

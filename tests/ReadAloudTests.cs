@@ -59,6 +59,15 @@ namespace Tests
             var progress = new List<string>();
             ReadAloud.CreateAudioState = (done, count) => progress.Add(done + "/" + count);
             string joined = Path.Combine(folder, "joined.mp3");
+            // An older file twice as long stands at that name: the result replaces all of it.
+            using (var older = File.Create(joined))
+            {
+                for (int i = 0; i < 2 * paragraphs.Length; i++)
+                {
+                    byte[] single = File.ReadAllBytes(Path.Combine(folder, i % paragraphs.Length + ".mp3"));
+                    older.Write(single, 0, single.Length);
+                }
+            }
             Assert.True(ReadAloud.Manger(string.Join("\n", paragraphs), joined, "zh-CN-XiaoxiaoNeural", 5, "+0%", "+0%"));
 
             Assert.Equal(new[] { "1/3", "2/3", "3/3" }, progress);

@@ -91,10 +91,8 @@ namespace Guna.UI2.WinForms
         public ControlState UncheckedState { get; } = new ControlState();
     }
 
-    public class Guna2ToggleSwitch : CheckBox
+    public class Guna2ToggleSwitch : Guna2CheckBox
     {
-        public ControlState CheckedState { get; } = new ControlState();
-        public ControlState UncheckedState { get; } = new ControlState();
     }
 
     public class Guna2TrackBar : TrackBar

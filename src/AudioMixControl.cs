@@ -148,6 +148,8 @@ namespace 语音合成助手
 
         private void btn_add1_Click(object sender, EventArgs e)
         {
+            if (isPress)
+                return;
             OpenFileDialog open = new OpenFileDialog();
             open.Multiselect = true;
             open.Filter = "mp3文件|*.mp3|wav文件|*.wav";
@@ -158,8 +160,9 @@ namespace 语音合成助手
                 flowLayoutPanel1.Controls.Clear();
                 for (int i = 0; i < open.FileNames.Length; i++)//添加
                 {
-                    // Output names are the source name without ".mp3" or ".wav", a dash, and a
-                    // 14-digit timestamp with its dashes and spaces removed.
+                    // Output names are the source name without ".mp3" or ".wav", a dash, a 14-digit
+                    // timestamp with its dashes and spaces removed, a dash and the file's place in
+                    // the batch.
                     mainMusicList.Add(new MixModel()
                     {
                         Seq = i,
@@ -167,7 +170,7 @@ namespace 语音合成助手
                         FullPath = open.FileNames[i],
                         type = MusicType.Mainmusic,
                         TempFullName = basepath + @"mix\main\" + Guid.NewGuid() + ".wav",
-                        MuiscName = basepath + @"mix\music\" + open.SafeFileNames[i].Replace(".mp3", "").Replace(".wav", "") + "-" + System.DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss").Replace("-", "").Replace(" ", "") + ".wav"
+                        MuiscName = basepath + @"mix\music\" + open.SafeFileNames[i].Replace(".mp3", "").Replace(".wav", "") + "-" + System.DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss").Replace("-", "").Replace(" ", "") + "-" + i + ".wav"
                     });
                 }
                 foreach (var item in mainMusicList)
@@ -206,7 +209,7 @@ namespace 语音合成助手
                 pro.StartInfo.RedirectStandardInput = true;
                 pro.StartInfo.RedirectStandardOutput = true;
                 pro.StartInfo.CreateNoWindow = true;
-                pro.StartInfo.Arguments = string.Format(" -b{0}  \"{1}\" \"{2}.mp3\" ", bt, path[i], System.DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss").Replace("-", "").Replace(" ", ""));
+                pro.StartInfo.Arguments = string.Format(" -b{0}  \"{1}\" \"{2}-{3}.mp3\" ", bt, path[i], System.DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss").Replace("-", "").Replace(" ", ""), i);
                 pro.Start();
                 // Reading stdout to the end waits until the encoder closes it.
                 string errorOutput = await pro.StandardOutput.ReadToEndAsync(); ;
@@ -270,6 +273,8 @@ namespace 语音合成助手
 
         private void btn_cleanmian_Click(object sender, EventArgs e)
         {
+            if (isPress)
+                return;
             mainMusicList.Clear();
             flowLayoutPanel1.Controls.Clear();
         }

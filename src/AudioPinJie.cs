@@ -28,21 +28,22 @@ namespace 语音合成助手
             if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 var filenames = fileDialog.FileNames;
+                int first = pj_s.Count == 0 ? 0 : pj_s.Max(a => a.Order) + 1;
 
                 for (int i = 0; i < filenames.Count(); i++)
                 {
                     FileInfo file = new System.IO.FileInfo(filenames[i]);
                     var time = CommUtils.AudioInfor.GetTotalTime(file.FullName);
                     pj_music music = new pj_music();
-                    music.Order = i;
+                    music.Order = first + i;
                     music.SumTime = time;
                     music.AudioName = file.Name;
-                    music.Name = "pj" + i;
+                    music.Name = "pj" + (first + i);
                     music.AudioFilePath = file.FullName;
                     pj_s.Add(music);
                 }
 
-                this.fla_infiles.Controls.AddRange(pj_s.ToArray());
+                this.fla_infiles.Controls.AddRange(pj_s.Where(a => a.Parent == null).ToArray());
             }
         }
 
@@ -100,28 +101,28 @@ namespace 语音合成助手
 
         private void btn_up_Click(object sender, EventArgs e)
         {
-            List<pj_music> checkControls = pj_s.Where(a => a.IsCheck).ToList();
+            List<pj_music> checkControls = pj_s.Where(a => a.IsCheck).OrderBy(a => this.fla_infiles.Controls.GetChildIndex(a)).ToList();
             if (checkControls.Count() == 0) return;
             for (int i = 0; i < checkControls.Count(); i++)
             {
                 var index = this.fla_infiles.Controls.GetChildIndex(checkControls[i]);
 
-                if (index <= pj_s.Count)
+                if (index != 0)
                     this.fla_infiles.Controls.SetChildIndex(checkControls[i],
-                        index + checkControls.Count());
+                        index - 1);
             }
         }
 
         private void btn_down_Click(object sender, EventArgs e)
         {
-            List<pj_music> checkControls = pj_s.Where(a => a.IsCheck).ToList();
+            List<pj_music> checkControls = pj_s.Where(a => a.IsCheck).OrderByDescending(a => this.fla_infiles.Controls.GetChildIndex(a)).ToList();
             if (checkControls.Count() == 0) return;
             for (int i = 0; i < checkControls.Count; i++)
             {
                 var index = this.fla_infiles.Controls.GetChildIndex(checkControls[i]);
-                if (index != 0)
+                if (index < pj_s.Count - 1)
                     this.fla_infiles.Controls.SetChildIndex(checkControls[i],
-                        index - 1);
+                        index + 1);
             }
         }
 
@@ -145,6 +146,7 @@ namespace 语音合成助手
             {
                 this.fla_infiles.Controls.Remove(item);
                 pj_s.Remove(item);
+                item.Dispose();
             }
 
         }

@@ -113,6 +113,11 @@ namespace 语音合成助手
                 // from blocking on a full pipe; the text itself is not used.
                 string output = p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
+                int exitCode = p.ExitCode;
+                p.Close();
+                // A non-zero exit code means the engine wrote no audio.
+                if (exitCode != 0)
+                    throw new Exception("本地引擎合成失败，退出码：" + exitCode);
             }catch(Exception ex)
             {
                 throw ex;
@@ -157,7 +162,7 @@ namespace 语音合成助手
             return vs;
         }
             /// <summary>
-            /// Cuts the text into fixed slices of n characters, ignoring line and word boundaries.
+            /// Cuts the trimmed text into fixed slices of n characters, ignoring line and word boundaries.
             /// With 25 characters and n = 10, c is 2, which gives slices at 0 and 10 plus a
             /// 5-character tail at 20. Text shorter than n becomes a single chunk, and an n of 0
             /// throws on the division.
@@ -167,6 +172,7 @@ namespace 语音合成助手
 
             List<string> list = new List<string>();
 
+            strs = strs.Trim();
             int zishu = strs.Trim().Length;
             int c = zishu / n;
 
@@ -197,7 +203,7 @@ namespace 语音合成助手
         /// </summary>
         public static string GetSSML(string str, string speaker, string speed, string tone)
         {
-            return GlobleManger.ssmlmodle.Replace("$voice$", speaker).Replace("$content$", str)
+            return GlobleManger.ssmlmodle.Replace("$voice$", speaker).Replace("$content$", System.Security.SecurityElement.Escape(str))
                 .Replace("$rate$", speed).Replace("$pitch$", tone);
         }
 
@@ -240,6 +246,7 @@ namespace 语音合成助手
                 {
                     List<string> pathlist = new List<string>();
                     string path = AppDomain.CurrentDomain.BaseDirectory;
+                    Directory.CreateDirectory(path + "temp");
                     for (int i = 0; i < list.Count; i++)
                     {
                         CreatAudioByLocaltts(list[i], path + @"temp\" + i + ".data");
@@ -250,7 +257,7 @@ namespace 语音合成助手
 
                     var fileStream = new System.IO.FileStream(outfile, System.IO.FileMode.Create);
                     // Once the MP3s are combined, the per-chunk files are deleted.
-                    CommUtils.AudioMixHelper.CombineMp3ToMp3Finish += () =>
+                    Action finish = () =>
                     {
                         for (int i = 0; i < pathlist.Count; i++)
                         {
@@ -260,7 +267,9 @@ namespace 语音合成助手
                             }
                         }
                     };
+                    CommUtils.AudioMixHelper.CombineMp3ToMp3Finish += finish;
                     CommUtils.AudioMixHelper.CombineMp3ToMp3(pathlist.ToArray(), fileStream);
+                    CommUtils.AudioMixHelper.CombineMp3ToMp3Finish -= finish;
                 }
                 return true;
             }

@@ -110,7 +110,7 @@ namespace 语音合成助手
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.guna2ShadowPanel1);
-            this.Name = "UserInfor";
+            base.Name = "UserInfor";
             this.Size = new System.Drawing.Size(175, 100);
             this.guna2ShadowPanel1.ResumeLayout(false);
             this.guna2ShadowPanel1.PerformLayout();

@@ -99,7 +99,7 @@ namespace 语音合成助手
         }
         public string Laug { get
             {
-                return lab_lau.Text.Substring(2);
+                return lab_lau.Text;
             }
             set {
                 lab_lau.Text = value ?? ""; } }

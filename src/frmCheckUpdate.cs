@@ -21,7 +21,18 @@ namespace 语音合成助手
             Task.Run(()=> {
                 
                 Thread.Sleep(500);
-                GetVer();
+                try
+                {
+                    GetVer();
+                }
+                catch (Exception ex)
+                {
+                    //检查失败时提示原因并关闭，程序随之结束
+                    this?.Invoke(new MethodInvoker(() => {
+                        MessageBox.Show(this, ex.Message, "提示");
+                        this?.Close();
+                    }));
+                }
             });
         }
 
@@ -54,6 +65,7 @@ namespace 语音合成助手
             IVerService service = factory.CreateChannel();
 
             VerModel verModel1 = service.GetVerModel(mac);
+            factory.Close();
 
             lab_state?.Invoke(new MethodInvoker(() => {
                 lab_state.Text = "获取远程版本："+verModel1.Ver;
@@ -81,7 +93,12 @@ namespace 语音合成助手
                     lab_state.Text = "开始启动更新程序";
                 }));
                
-                AppStart("updateData.exe");
+                if (!AppStart("updateData.exe"))
+                {
+                    //更新程序没有启动：恢复本地版本，下次启动时重新更新
+                    File.WriteAllText("ver.data", JsonHelper.ToJson(verModel));
+                    throw new Exception("更新程序启动失败");
+                }
                 this?.Invoke(new MethodInvoker(() => {
                     Application.Exit();
                 }));
@@ -99,7 +116,7 @@ namespace 语音合成助手
             }
         }
 
-        public void AppStart(string appPath)
+        public bool AppStart(string appPath)
         {
             try
             {
@@ -114,7 +131,7 @@ namespace 语音合成助手
                 var si = new ApiDefinitions.STARTUPINFO();
                 si.cb = (uint)Marshal.SizeOf(si);
 
-                ApiDefinitions.CreateProcessAsUser(
+                bool started = ApiDefinitions.CreateProcessAsUser(
                    Token,
                    commandLine,
                    "",
@@ -131,14 +148,19 @@ namespace 语音合成助手
                 if (Token != IntPtr.Zero)
 
                     ApiDefinitions.CloseHandle(Token);
+                if (started)
+                {
+                    ApiDefinitions.CloseHandle(pi.hProcess);
+                    ApiDefinitions.CloseHandle(pi.hThread);
+                }
 
                 var processId = (int)pi.dwProcessId;
-
+                return started;
 
             }
             catch (Exception)
             {
-
+                return false;
             }
 
         }

@@ -47,27 +47,31 @@ namespace Tests
                 Assert.Equal(new[] { "0.mp3", "1.mp3", "2.mp3" }, rows.Select(r => r.AudioName));
                 Assert.Equal(1.5, rows[2].SumTime.TotalSeconds, 0.1);
 
-                // btn_down moves a checked row one place towards the top, btn_up one place per
-                // checked row towards the end.
+                // btn_up moves a checked row one place towards the top, btn_down one place
+                // towards the end.
                 rows[2].IsCheck = true;
-                Click(page, "btn_down_Click");
-                Click(page, "btn_down_Click");
-                Assert.Equal("pj2,pj0,pj1", order());
                 Click(page, "btn_up_Click");
+                Click(page, "btn_up_Click");
+                Assert.Equal("pj2,pj0,pj1", order());
+                Click(page, "btn_down_Click");
                 Assert.Equal("pj0,pj2,pj1", order());
+                // Files added later go after the rows, which keep their order.
+                using (new Dialogs(form, files[1]))
+                    Click(page, "btn_add_Click");
+                Assert.Equal("pj0,pj2,pj1,pj3", order());
 
                 using (var dialogs = new Dialogs(form, joined))
                 {
                     Click(page, "btn_hc_Click");
                     Assert.Single(dialogs.Messages);
                 }
-                var expected = new[] { files[0], files[2], files[1] }.SelectMany(File.ReadAllBytes);
+                var expected = new[] { files[0], files[2], files[1], files[1] }.SelectMany(File.ReadAllBytes);
                 Assert.Equal(expected, File.ReadAllBytes(joined));
 
                 rows[0].IsCheck = true;
                 Click(page, "btn_del_Click");
-                Assert.Equal("pj1", order());
-                Assert.Equal(new[] { "pj1" }, rows.Select(r => r.Name));
+                Assert.Equal("pj1,pj3", order());
+                Assert.Equal(new[] { "pj1", "pj3" }, rows.Select(r => r.Name));
             }
             finally
             {
@@ -105,6 +109,8 @@ namespace Tests
                 using (var dialogs = new Dialogs(form))
                 {
                     Click(page, "btn_hc_Click");
+                    // Clearing the list while it is being mixed does nothing.
+                    Click(page, "btn_cleanmian_Click");
                     WaitFor(() => dialogs.Messages.Count > 0 && !(bool)Field(page, "isPress"));
                     Assert.Equal(new[] { "生成完成！" }, dialogs.Messages);
                 }

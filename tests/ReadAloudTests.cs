@@ -5,6 +5,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Xml.Linq;
 using CommUtils;
 using Xunit;
 using 语音合成助手;
@@ -41,11 +42,17 @@ namespace Tests
             Assert.Equal(new[] { "0123456789", "abcdefghij", "ABCDE" },
                 ReadAloud.Chaifen("0123456789abcdefghijABCDE", "v", 10, "+0%", "+0%"));
             Assert.Equal(new[] { "short" }, ReadAloud.Chaifen("short", "v", 10, "+0%", "+0%"));
+            // Leading spaces are not counted, and the slices are cut from the trimmed text.
+            Assert.Equal(new[] { "0123456789", "ab" }, ReadAloud.Chaifen("  0123456789ab", "v", 10, "+0%", "+0%"));
         }
 
         [Fact]
         public void MangerSpeaksEveryChunkIntoOneMp3WithProgress()
         {
+            // The text stays text in the SSML, whatever markup characters it holds.
+            Assert.Equal("A & B <C>", XDocument.Parse(ReadAloud.GetSSML("A & B <C>", "v", "+0%", "+0%")).Root.Value);
+            // With nothing to speak the engine fails, and so does Manger.
+            Assert.False(ReadAloud.Manger("", Path.Combine(folder, "none.mp3"), "zh-CN-XiaoxiaoNeural", 300, "+0%", "+0%"));
             string[] paragraphs = { "第一段文字，今天天气很好。", "第二段文字，我们去公园散步。", "第三段文字，然后回家吃饭。" };
             double separate = 0;
             for (int i = 0; i < paragraphs.Length; i++)
@@ -56,6 +63,8 @@ namespace Tests
                 separate += AudioInfor.GetTotalTime(single).TotalSeconds;
             }
 
+            // As on a new install, the chunks' temp folder does not exist yet.
+            Directory.Delete(Path.Combine(ProgramFolder.Path, "temp"), true);
             var progress = new List<string>();
             ReadAloud.CreateAudioState = (done, count) => progress.Add(done + "/" + count);
             string joined = Path.Combine(folder, "joined.mp3");

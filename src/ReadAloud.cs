@@ -173,7 +173,7 @@ namespace 语音合成助手
             List<string> list = new List<string>();
 
             strs = strs.Trim();
-            int zishu = strs.Trim().Length;
+            int zishu = strs.Length;
             int c = zishu / n;
 
             if (c == 0)

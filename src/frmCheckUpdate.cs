@@ -64,7 +64,16 @@ namespace 语音合成助手
                 new ChannelFactory<IVerService>(tcp, ConfigurationManager.AppSettings["VerServiceAddress"]);
             IVerService service = factory.CreateChannel();
 
-            VerModel verModel1 = service.GetVerModel(mac);
+            VerModel verModel1;
+            try
+            {
+                verModel1 = service.GetVerModel(mac);
+            }
+            catch
+            {
+                factory.Abort();
+                throw;
+            }
             factory.Close();
 
             lab_state?.Invoke(new MethodInvoker(() => {

@@ -38,9 +38,12 @@ namespace 语音合成助手
             {
                 if (System.IO.File.Exists(AudioPath))
                 {
+                    Image[] old = { btn_paly.Image, btn_paly.PressedState.Image, btn_paly.HoverState.Image };
                     btn_paly.Image = Image.FromFile(Path.Combine(path, "data", "header", "pause.png"));
                     btn_paly.PressedState.Image = Image.FromFile(Path.Combine(path, "data", "header", "pause.png"));
                     btn_paly.HoverState.Image = Image.FromFile(Path.Combine(path, "data", "header", "pause.png"));
+                    foreach (Image image in old)
+                        image?.Dispose();
                     if (helper == null)
                     {
                         helper = new AudioHelper();
@@ -63,9 +66,12 @@ namespace 语音合成助手
         }
         void Stop()
         {
+            Image[] old = { btn_paly.Image, btn_paly.PressedState.Image, btn_paly.HoverState.Image };
             btn_paly.Image = Image.FromFile(Path.Combine(path, "data", "header", "play.png"));
             btn_paly.PressedState.Image = Image.FromFile(Path.Combine(path, "data", "header", "play.png"));
             btn_paly.HoverState.Image = Image.FromFile(Path.Combine(path, "data", "header", "play.png"));
+            foreach (Image image in old)
+                image?.Dispose();
             isplay = false;
         }
 

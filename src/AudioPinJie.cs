@@ -107,7 +107,8 @@ namespace 语音合成助手
             {
                 var index = this.fla_infiles.Controls.GetChildIndex(checkControls[i]);
 
-                if (index != 0)
+                // Checked rows already packed at the top stay, so they keep their order.
+                if (index > i)
                     this.fla_infiles.Controls.SetChildIndex(checkControls[i],
                         index - 1);
             }
@@ -120,7 +121,7 @@ namespace 语音合成助手
             for (int i = 0; i < checkControls.Count; i++)
             {
                 var index = this.fla_infiles.Controls.GetChildIndex(checkControls[i]);
-                if (index < pj_s.Count - 1)
+                if (index < pj_s.Count - 1 - i)
                     this.fla_infiles.Controls.SetChildIndex(checkControls[i],
                         index + 1);
             }

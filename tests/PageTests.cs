@@ -55,6 +55,10 @@ namespace Tests
                 Assert.Equal("pj2,pj0,pj1", order());
                 Click(page, "btn_down_Click");
                 Assert.Equal("pj0,pj2,pj1", order());
+                // Checked rows packed at the top stay where they are, in their order.
+                rows[0].IsCheck = true;
+                Click(page, "btn_up_Click");
+                Assert.Equal("pj0,pj2,pj1", order());
                 // Files added later go after the rows, which keep their order.
                 using (new Dialogs(form, files[1]))
                     Click(page, "btn_add_Click");
@@ -68,7 +72,6 @@ namespace Tests
                 var expected = new[] { files[0], files[2], files[1], files[1] }.SelectMany(File.ReadAllBytes);
                 Assert.Equal(expected, File.ReadAllBytes(joined));
 
-                rows[0].IsCheck = true;
                 Click(page, "btn_del_Click");
                 Assert.Equal("pj1,pj3", order());
                 Assert.Equal(new[] { "pj1", "pj3" }, rows.Select(r => r.Name));
